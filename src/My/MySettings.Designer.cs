@@ -247,4 +247,14 @@ namespace Bejeweled.My {
             }
         }
     }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal static class MySettingsProperty {
+        
+        internal static global::Bejeweled.My.MySettings Settings {
+            get {
+                return global::Bejeweled.My.MySettings.Default;
+            }
+        }
+    }
 }
