@@ -26,17 +26,11 @@ namespace Bejeweled.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object addedHandlerLockObject = global::Bejeweled.My.MySettings.addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-                    global::System.Threading.Monitor.Enter(addedHandlerLockObject);
-                    try {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::Bejeweled.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally {
-                        global::System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
